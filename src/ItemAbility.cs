@@ -1,0 +1,6 @@
+/// <summary>
+/// An ability that an item gives.
+/// </summary>
+public class ItemAbility : Ability
+{
+}
